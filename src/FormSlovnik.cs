@@ -18,7 +18,7 @@ namespace Slovnik
 		private static List<string> _listLangSettContent = new List<string>();
 		private static List<string> _listSettings = new List<string>();
 		private static List<string> _listOfLangFile = new List<string>();
-		private static List<KeyValuePair<string, string>> _listSortStrangeWords = new List<KeyValuePair<string, string>>();
+		internal static List<KeyValuePair<string, string>> _listSortStrangeWords = new List<KeyValuePair<string, string>>();
 		private static List<KeyValuePair<string, string>> _listSortYourWords = new List<KeyValuePair<string, string>>();
 
 		int nScrollPos = 0;
@@ -46,7 +46,7 @@ namespace Slovnik
 
 			// nacteni jazyka
 			_listSettings = FileStreams.ReadTextFileLineByLineToListSt(Application.StartupPath + "\\set\\settings.dat", 8);
-			_listOfLangFile = DirectoryClass.GetDirectoryFileToList(Application.StartupPath + "\\lang");
+			_listOfLangFile = Program.GetDirectoryFileToList(Application.StartupPath + "\\lang");
 
 			// Settings that could not be read fall back to english.po.
 			if (_listSettings != null)

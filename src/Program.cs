@@ -47,7 +47,7 @@ namespace Slovnik
                 //přečtu soubory 
                 FileInfo[] fiInfo = diFolder.GetFiles();
 
-                foreach (FileInfo fInfo in fiInfo) List.Add(fInfo.ToString());
+                foreach (FileInfo fInfo in fiInfo) List.Add(fInfo.Name);
                 return List;
             }
             catch { return null; }
