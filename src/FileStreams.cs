@@ -87,8 +87,7 @@ namespace Slovnik
         /// <summary>
         /// Each line is split on chSeparator and kept only when it yields exactly two parts, so
         /// "a=b" is kept while "a", "a=b=c" and "=" plus text with more separators are skipped. Any
-        /// exception returns the pairs read so far. For an empty file, Split on the null first line
-        /// throws, which is caught, giving an empty list.
+        /// exception returns the pairs read so far. An empty file gives an empty list.
         /// </summary>
         public static List<KeyValuePair<string, string>> ReadTextFileLineByLineToListStStWithSeparator(string sFilePath, int nUTF, char chSeparator)
         {
@@ -130,7 +129,7 @@ namespace Slovnik
                 }
                 sLine = objReader.ReadLine();
 
-                String[] sWords = sLine.Split(chSeparator);
+                String[] sWords = (sLine ?? "").Split(chSeparator);
                 if (sWords.Length == 2)
                 {
                     keypKeyValue = new KeyValuePair<string, string>(sWords[0], sWords[1]);
@@ -161,7 +160,7 @@ namespace Slovnik
 
         /// <summary>
         /// Writes console input to sPath line by line with CRLF endings until the user types
-        /// exactly "stop", which is not written. If the writer cannot be created, it returns
+        /// exactly "stop", which is not written, or the input ends. If the writer cannot be created, it returns
         /// without writing anything.
         /// </summary>
         public static void OpenAFileUsingStreamWriter(string sPath)
@@ -178,12 +177,12 @@ namespace Slovnik
             do
             {
                 Console.Write(": ");
-                strRead = Console.ReadLine();
+                strRead = Console.ReadLine() ?? "stop";
                 if (strRead != "stop")
                 {
                     strRead += "\r\n";
                     try { fileWriter.Write(strRead); }
-                    catch (IOException e) { Console.WriteLine(e.Message + "File Error"); return; }
+                    catch (IOException e) { Console.WriteLine(e.Message + "File Error"); try { fileWriter.Close(); } catch (IOException) { } return; }
                 }
             } while (strRead != "stop");
 

@@ -184,6 +184,7 @@ namespace Slovnik
 		/// <param name="listFC"></param>
 		public void nastavNovyJazykMenu(List<string> listFC, string sCesta)
 		{
+			StreamReader r = null;
 			try
 			{
 				string sPathLangFile = Application.StartupPath + @"\lang\";
@@ -225,7 +226,7 @@ namespace Slovnik
 				string sLineIn = "";
 
 				FileStream sr = new FileStream(fullpath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
-				StreamReader r = new StreamReader(sr, Encoding.UTF8);
+				r = new StreamReader(sr, Encoding.UTF8);
 
 				while(r.Peek() >= 0)
 				{
@@ -411,6 +412,7 @@ namespace Slovnik
 			}
 			catch (Exception ex)
 			{
+				if (r != null) r.Close();
 				ExceptionFC("newLanguage \n", ex);
 			}
 
@@ -860,7 +862,7 @@ namespace Slovnik
 							if (nPos2 + 1 <listFc.Count)
 							{
 							 nPos2++;
-							 nResult = String.Compare(s, listFc[nPos2].Key, StringComparison.CurrentCultureIgnoreCase);
+							 nResult = String.Compare(s, clP.gs_bNaplnTxboxyCesky ? listFc[nPos2].Value : listFc[nPos2].Key, StringComparison.CurrentCultureIgnoreCase);
 							}
 							else
 							{
@@ -933,7 +935,7 @@ namespace Slovnik
 				Cursor.Current = Cursors.WaitCursor;
 
 				axWebBrowser1.Navigate("http://www.dicts.info/define.php?word="+
-					richVstupCizi.Text.Trim().ToLower(), ref empty, ref empty, ref empty, ref empty);
+					Uri.EscapeDataString(richVstupCizi.Text.Trim().ToLower()), ref empty, ref empty, ref empty, ref empty);
 
 				Cursor.Current = Cursors.Default;
 			}
@@ -951,7 +953,7 @@ namespace Slovnik
 				Cursor.Current = Cursors.WaitCursor;
 
 				axWebBrowser2.Navigate("http://en.wikipedia.org/wiki/" +
-					richVstupCizi.Text.Trim(), ref empty, ref empty, ref empty, ref empty);
+					Uri.EscapeDataString(richVstupCizi.Text.Trim()), ref empty, ref empty, ref empty, ref empty);
 
 				Cursor.Current = Cursors.Default;
 			}
@@ -1303,6 +1305,8 @@ namespace Slovnik
 			if (clP.gs_bNaplnTxboxyCesky == false)
 			{
 				clP.gs_bNaplnTxboxyCesky = true;
+				// vyhledejFc relies on each list being ordered by the field this direction compares on.
+				foreach (var rep in clP.gs_arrListSlovnikuVsech) rep.Value.Sort(ClassPomocna.CompareKVPByValue);
 
 				Text = clP.gs_sLastDicty + " reverse";
 			}
@@ -1310,6 +1314,7 @@ namespace Slovnik
 			{
 				Text = clP.gs_sLastDicty;
 				clP.gs_bNaplnTxboxyCesky = false;
+				foreach (var rep in clP.gs_arrListSlovnikuVsech) rep.Value.Sort(ClassPomocna.CompareKVPByKey);
 			}
 		}
 

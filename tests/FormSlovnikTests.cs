@@ -17,6 +17,7 @@ namespace Slovnik.Tests
     {
         static readonly string SetDir = Path.Combine(Application.StartupPath, "set");
         static readonly string TestPo = Path.Combine(Application.StartupPath, "lang", "test.po");
+        static readonly string TestData = Path.Combine(Application.StartupPath, "data", "test-reverse");
 
         public FormSlovnikTests() { Dispose(); }
 
@@ -24,6 +25,7 @@ namespace Slovnik.Tests
         {
             if (Directory.Exists(SetDir)) Directory.Delete(SetDir, true);
             File.Delete(TestPo);
+            File.Delete(TestData);
         }
 
         static FormSlovnik Open()
@@ -168,6 +170,24 @@ namespace Slovnik.Tests
             Assert.Contains("czech = ahoj\n", sResult);
             Assert.Contains("czech = nazdar\n", sResult);
             Assert.DoesNotContain("pes", sResult);
+            form.Close();
+        }
+
+        [Fact]
+        public void LocalSearch_ReverseDirectionCollectsEveryEntryWithTheTranslation()
+        {
+            File.WriteAllLines(TestData, new[] { "a\tx", "b\tz", "c\tx" });
+            FormSlovnik form = Open();
+            MenuItem(form.MainMenuStrip, "test-reverse").PerformClick();
+            typeof(FormSlovnik).GetMethod("btReverse_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+
+            Find<RichTextBox>(form, "richVstupCizi").Text = "X";
+            Find<Button>(form, "btSearch").PerformClick();
+
+            var found = (System.Collections.ArrayList)typeof(FormSlovnik)
+                .GetField("_arrListPoliVyhledanychSlov", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Assert.Equal(new[] { "a", "c" }, ((List<string[]>)found.Cast<object>().Single()).Select(r => r[1]).OrderBy(k => k));
             form.Close();
         }
     }

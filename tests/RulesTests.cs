@@ -1,8 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,6 +25,18 @@ namespace Slovnik.Tests
 
             File.Delete(sPath);
             Assert.Null(FileStreams.ReadTextFileLineByLineToListSt(sPath, 8));
+
+            // Console input that ends before "stop" ends the writing too.
+            TextReader oldIn = Console.In;
+            TextWriter oldOut = Console.Out;
+            Console.SetIn(new StringReader("a\nb\n"));
+            Console.SetOut(TextWriter.Null);
+            bool bEnded = Task.Run(() => FileStreams.OpenAFileUsingStreamWriter(sPath)).Wait(10000);
+            Console.SetIn(oldIn);
+            Console.SetOut(oldOut);
+            Assert.True(bEnded);
+            Assert.Equal("a\r\nb\r\n", File.ReadAllText(sPath));
+            File.Delete(sPath);
         }
 
         [Fact]
