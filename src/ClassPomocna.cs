@@ -19,7 +19,7 @@ namespace Slovnik
 		public ToolStripMenuItem gs_dictionaryToolStripMenuItem { get; set; }
 
 		// Keeps which dictionaries are checked: line pairs of a menu item Name, then "True" or "False".
-		public string gs_sPathDataFolder { get; set; } = Application.StartupPath + "\\set\\dictionaries.dat";
+		public string gs_sPathDictionariesFile { get; set; } = Application.StartupPath + "\\set\\dictionaries.dat";
 
 		// One entry per file in data: its file name and its word pairs.
 		public List<KeyValuePair<string, List<KeyValuePair<string, string>>>> gs_arrListSlovnikuVsech { get; } = new List<KeyValuePair<string, List<KeyValuePair<string, string>>>>();
@@ -95,7 +95,7 @@ namespace Slovnik
 				list.Add(tTS.Name);
 				list.Add(tTS.Checked.ToString());
 			}
-			FileStreams.FileCreateAndWriteUTF8(gs_sPathDataFolder, list);
+			FileStreams.FileCreateAndWriteUTF8(gs_sPathDictionariesFile, list);
 
 			gs_sLastDicty = tsm.Name;
 			gs_bJenNovaLekce = true;

@@ -60,9 +60,9 @@ namespace Slovnik
 			}
 
 			// precteni existujicich souboru a oznaceni aktivnich slovniku
-			if (File.Exists(clP.gs_sPathDataFolder))
+			if (File.Exists(clP.gs_sPathDictionariesFile))
 			{
-				FileStream sw = new FileStream(clP.gs_sPathDataFolder, System.IO.FileMode.Open);
+				FileStream sw = new FileStream(clP.gs_sPathDictionariesFile, System.IO.FileMode.Open);
 				StreamReader r = new StreamReader(sw);
 
 				string sLine = "";
@@ -106,8 +106,8 @@ namespace Slovnik
 					List<KeyValuePair<string, string>> List = new List<KeyValuePair<string, string>>();
 					List<KeyValuePair<string, List<KeyValuePair<string, string>>>> arrListA = new List<KeyValuePair<string, List<KeyValuePair<string, string>>>>();
 
-					// Each data file is loaded under its bare file name. NewMethod compares that
-					// name with the menu item Name.
+					// Each data file is loaded under its bare file name. vyhledejVeSlovnicichFC compares
+					// that name with the menu item Name.
 					List = ClassPomocna.NacteniDoListuFC(Application.StartupPath + "\\data\\" + sFile);
 
 					rep2 = new KeyValuePair<string, List<KeyValuePair<string, string>>>(sFile, List);
@@ -432,7 +432,6 @@ namespace Slovnik
 			int nM = sAll.IndexOf(':');
 
 			string sLine = "";
-			string lLnie = ex.ToString();
 			string ss = "G:\\docum_nty";
 			string sk = "g:\\docum_nty";
 			
@@ -463,8 +462,8 @@ namespace Slovnik
 			 
 			}
 			
-			FormException fc4 = new FormException(sLine, lLnie);
-			fc4.ShowDialog();
+			FormException frmException = new FormException(sLine, sAll);
+			frmException.ShowDialog();
 
 		}
 
@@ -520,20 +519,18 @@ namespace Slovnik
 
 						if (szFields.Length >= 2)
 						{
-							string[] stringSeparators2 = szFields[0].Split(new Char[] { ';' });
-							string[] stringSeparators3 = szFields[1].Split(new Char[] { ';' });
+							string[] szKeys = szFields[0].Split(new Char[] { ';' });
+							string[] szValues = szFields[1].Split(new Char[] { ';' });
 
-							foreach (var s in stringSeparators2)
+							foreach (var s in szKeys)
 							{
-								string szField0 = s;
-								string sField_2_0 = szField0.Trim();
+								string sKey = s.Trim();
 
-								foreach (var ss in stringSeparators3)
+								foreach (var ss in szValues)
 								{
-									string szField1 = ss;
-									string sField_2_1 = szField1.Trim();
+									string sValue = ss.Trim();
 
-									rep = new KeyValuePair<string, string>(sField_2_0, sField_2_1);
+									rep = new KeyValuePair<string, string>(sKey, sValue);
 
 									_listSortStrangeWords.Add(rep);
 									_listSortYourWords.Add(rep);
@@ -607,10 +604,10 @@ namespace Slovnik
 		  string[] szFields = sIdentifyDict.Split(new Char[] { '\\' });
 		  if (szFields.Length > 0)
 		  {
-			  string[] stringSeparators2 = szFields[0].Split(new Char[] { '-' });
+			  string[] szNameParts = szFields[0].Split(new Char[] { '-' });
 
-			  sCeskyText = stringSeparators2[0];
-			  sDictName = stringSeparators2[1]; 
+			  sCeskyText = szNameParts[0];
+			  sDictName = szNameParts[1]; 
 		  }
 
 		  if (bNalezeno == false)
@@ -653,10 +650,10 @@ namespace Slovnik
 			string[] szFields = sIdentifyDict.Split(new Char[] { '\\' });
 			if (szFields.Length > 1)
 			{
-				string[] stringSeparators2 = szFields[1].Split(new Char[] { '-' });
+				string[] szNameParts = szFields[1].Split(new Char[] { '-' });
 
-				sCeskyText = stringSeparators2[0];
-				sDictName = stringSeparators2[1]; 
+				sCeskyText = szNameParts[0];
+				sDictName = szNameParts[1]; 
 			}
 
 			if (bNalezeno == false)
@@ -1040,7 +1037,7 @@ namespace Slovnik
 		{
 			if (clP.gs_bJeSlovnikTab == true)
 			{
-				this.NewMethod();
+				this.vyhledejVeSlovnicichFC();
 				richVstupCizi.SelectAll();
 				
 			}
@@ -1073,28 +1070,26 @@ namespace Slovnik
 		{
 			try
 			{
-				using (SqlConnection cs = new SqlConnection(connectionString))
+				using (SqlConnection conn = new SqlConnection(connectionString))
 				{
-					cs.Open();
-					var iv = cs.CreateCommand();
+					conn.Open();
+					var cmd = conn.CreateCommand();
 
 					if (nButton == 1)
 					{
-						iv.CommandText = "SELECT engl, cz FROM TbEnglCz WHERE engl LIKE @sRead + '%'";
+						cmd.CommandText = "SELECT engl, cz FROM TbEnglCz WHERE engl LIKE @sRead + '%'";
 					}
 
 					if (nButton == 2)
 					{
-						iv.CommandText = "SELECT engl, cz FROM TbEnglCz WHERE engl LIKE '%' + @sRead + '%'";
+						cmd.CommandText = "SELECT engl, cz FROM TbEnglCz WHERE engl LIKE '%' + @sRead + '%'";
 					}
 
-					iv.Parameters.AddWithValue("@sRead", sRead ?? "");
-
-					var iv2 = cs.CreateCommand();
+					cmd.Parameters.AddWithValue("@sRead", sRead ?? "");
 
 					SqlDataAdapter da = new SqlDataAdapter();
 
-					da.SelectCommand = iv;
+					da.SelectCommand = cmd;
 					DataSet ds = new DataSet();
 
 					da.Fill(ds, "TbEnglCz");
@@ -1178,12 +1173,12 @@ namespace Slovnik
 
 		private void richVstupCizi_KeyDown(object sender, KeyEventArgs e)
 		{
-			// Key value 13 is Enter. Enter runs the same per-tab dispatch as the Search button.
-			if (13 == e.KeyValue)
+			// Enter runs the same per-tab dispatch as the Search button.
+			if (e.KeyCode == Keys.Enter)
 			{
 				if (clP.gs_bJeSlovnikTab == true)
 				{
-					NewMethod();
+					vyhledejVeSlovnicichFC();
 					richVstupCizi.SelectAll();
 				 
 				}
@@ -1202,7 +1197,7 @@ namespace Slovnik
 			}
 		}
 
-		private void NewMethod()
+		private void vyhledejVeSlovnicichFC()
 		{
 			_arrListPoliVyhledanychSlov.Clear();
 
