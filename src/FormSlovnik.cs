@@ -104,7 +104,6 @@ namespace Slovnik
 				foreach (var sFile in strList)
 				{
 					List<KeyValuePair<string, string>> List = new List<KeyValuePair<string, string>>();
-					List<KeyValuePair<string, List<KeyValuePair<string, string>>>> arrListA = new List<KeyValuePair<string, List<KeyValuePair<string, string>>>>();
 
 					// Each data file is loaded under its bare file name. vyhledejVeSlovnicichFC compares
 					// that name with the menu item Name.
@@ -214,11 +213,6 @@ namespace Slovnik
 					sPathLangFile += sCesta;
 
 				
-				string lPath = System.IO.Path.Combine(
-					   System.Environment.GetFolderPath(
-					   System.Environment.SpecialFolder.ApplicationData),
-					   "NetSpell");
-
 				// sPathLangFile is already rooted at the startup folder, so Path.Combine returns
 				// it unchanged.
 				string fullpath = System.IO.Path.Combine(Application.StartupPath, sPathLangFile);
@@ -616,13 +610,6 @@ namespace Slovnik
 			 return;
 		  }
 
-				int mez = 0;
-				int nMaxIndex = 7;
-
-				int i = 0;
-				int nPocetSlov = 0;
-				string sCompare = richVstupCizi.Text.Trim();
-
 				// In reverse mode this writes nothing for the entry.
 				if (clP.gs_bNaplnTxboxyCesky == false)
 				{   
@@ -662,7 +649,6 @@ namespace Slovnik
 				return;
 			}
 
-			int mez = 0;
 			int nMaxIndex = 7;
 
 			int i = 0;
@@ -817,7 +803,6 @@ namespace Slovnik
 			string[] dMoveResult;
 			
 
-			int nPos1 = 0;
 			int nPos2 = 0;
 			int nLastPos = 0;
 			
